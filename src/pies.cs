@@ -72,4 +72,10 @@ public partial class ModuleInfoAttribute : System.Attribute
     public string ModuleNames;
     
     public System.Int32 count;
+    
+    public ModuleInfoAttribute(System.Int32 count, string ModuleNames)
+    {
+        this.count = count;
+        this.ModuleNames = ModuleNames;
+    }
 }
