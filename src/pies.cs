@@ -51,8 +51,8 @@ namespace pies
             if ((Program.Initialized == false))
             {
                 Program.Initialized = true;
-                ((System.Collections.Generic.Dictionary<string, object>)PABCSystem.PABCSystem.__CONFIG__).Add("locale", ((object)("ru")));
-                ((System.Collections.Generic.Dictionary<string, object>)PABCSystem.PABCSystem.__CONFIG__).Add("full_locale", ((object)("ru-RU")));
+                PABCSystem.PABCSystem.__CONFIG__.Add("locale", "ru");
+                PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", "ru-RU");
                 __RedirectIOMode.__RedirectIOMode.__InitModule__();
                 GraphABC.GraphABC.__InitModule__();
                 PABCSystem.PABCSystem.__InitModule__();
