@@ -48,7 +48,7 @@ namespace pies
         
         public static void InitializeModules()
         {
-            if ((Program.Initialized == false))
+            if (Program.Initialized == false)
             {
                 Program.Initialized = true;
                 PABCSystem.PABCSystem.__CONFIG__.Add("locale", "ru");
